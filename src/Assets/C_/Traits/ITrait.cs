@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface ITrait {
+    string name { get; set; }
+    string description { get; set; }
+}
